@@ -1,5 +1,272 @@
+using System.Windows.Forms;
+
 namespace AxFGControlLib
 {
+
+    /// <summary>
+    /// The frame-grabber control as a Windows Forms control. Each member forwards to the hosted
+    /// control and throws InvalidActiveXStateException while there is none; the control's events
+    /// come back through AxFGControlCtrlEventMulticaster as the events below.
+    /// </summary>
+    public class AxFGControlCtrl : AxHost {
+        
+        private FGControlLib.IFGControl ocx;
+        
+        private AxFGControlCtrlEventMulticaster eventMulticaster;
+        
+        private AxHost.ConnectionPointCookie cookie;
+        
+        public AxFGControlCtrl() : 
+                base("08f30c69-a702-4501-867a-95beb0b6772c") {
+        }
+        
+        public virtual int Camera {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Camera", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Camera;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Camera", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Camera = value;
+            }
+        }
+        
+        public virtual int Acquisition {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Acquisition", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.Acquisition;
+            }
+            set {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Acquisition", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                this.ocx.Acquisition = value;
+            }
+        }
+        
+        public virtual int SizeX {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SizeX", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SizeX;
+            }
+        }
+        
+        public virtual int SizeY {
+            get {
+                if ((this.ocx == null)) {
+                    throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SizeY", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return this.ocx.SizeY;
+            }
+        }
+        
+        public virtual object GetCameraList() {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCameraList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            object returnValue = ((object)(this.ocx.GetCameraList()));
+            return returnValue;
+        }
+        
+        public virtual int GetBitPerPixel() {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBitPerPixel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int returnValue = ((int)(this.ocx.GetBitPerPixel()));
+            return returnValue;
+        }
+        
+        public virtual int GetRawDataPointer() {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRawDataPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            int returnValue = ((int)(this.ocx.GetRawDataPointer()));
+            return returnValue;
+        }
+        
+        public virtual void SaveImage(string strFileName, int quality) {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.SaveImage(strFileName, quality);
+        }
+        
+        public virtual void ShowPropertyPage() {
+            if ((this.ocx == null)) {
+                throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowPropertyPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
+            }
+            this.ocx.ShowPropertyPage();
+        }
+        
+        public event _IFGControlEvents_ImageReceivedEventHandler ImageReceived;
+        
+        public event System.EventHandler CameraConnected;
+        
+        public event _IFGControlEvents_CameraDisconnectedEventHandler CameraDisconnected;
+        
+        public event _IFGControlEvents_JobCompletedEventHandler JobCompleted;
+        
+        public event _IFGControlEvents_DeviceEventCallbackEventHandler DeviceEventCallback;
+        
+        public event _IFGControlEvents_LButtonDownEventHandler LButtonDown;
+        
+        public event _IFGControlEvents_RButtonDownEventHandler RButtonDown;
+        
+        public event _IFGControlEvents_LButtonUpEventHandler LButtonUp;
+        
+        public event _IFGControlEvents_RButtonUpEventHandler RButtonUp;
+        
+        public event _IFGControlEvents_MouseMoveEventHandler MouseMoveEvent;
+        
+        public event _IFGControlEvents_ImageReceivedExtEventHandler ImageReceivedExt;
+        
+        public event System.EventHandler CameraConnectedExt;
+        
+        public event _IFGControlEvents_CameraDisconnectedExtEventHandler CameraDisconnectedExt;
+        
+        public event System.EventHandler FrameDropped;
+        
+        public event _IFGControlEvents_LButtonDBClickEventHandler LButtonDBClick;
+        
+        public event _IFGControlEvents_RButtonDBClickEventHandler RButtonDBClick;
+        
+        public event System.EventHandler FrameDroppedExt;
+        
+        protected override void CreateSink() {
+            try {
+                this.eventMulticaster = new AxFGControlCtrlEventMulticaster(this);
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(FGControlLib._IFGControlEvents));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void DetachSink() {
+            try {
+                this.cookie.Disconnect();
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        protected override void AttachInterfaces() {
+            try {
+                this.ocx = ((FGControlLib.IFGControl)(this.GetOcx()));
+            }
+            catch (System.Exception ) {
+            }
+        }
+        
+        internal void RaiseOnImageReceived(object sender, _IFGControlEvents_ImageReceivedEvent e) {
+            if ((this.ImageReceived != null)) {
+                this.ImageReceived(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCameraConnected(object sender, System.EventArgs e) {
+            if ((this.CameraConnected != null)) {
+                this.CameraConnected(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCameraDisconnected(object sender, _IFGControlEvents_CameraDisconnectedEvent e) {
+            if ((this.CameraDisconnected != null)) {
+                this.CameraDisconnected(sender, e);
+            }
+        }
+        
+        internal void RaiseOnJobCompleted(object sender, _IFGControlEvents_JobCompletedEvent e) {
+            if ((this.JobCompleted != null)) {
+                this.JobCompleted(sender, e);
+            }
+        }
+        
+        internal void RaiseOnDeviceEventCallback(object sender, _IFGControlEvents_DeviceEventCallbackEvent e) {
+            if ((this.DeviceEventCallback != null)) {
+                this.DeviceEventCallback(sender, e);
+            }
+        }
+        
+        internal void RaiseOnLButtonDown(object sender, _IFGControlEvents_LButtonDownEvent e) {
+            if ((this.LButtonDown != null)) {
+                this.LButtonDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnRButtonDown(object sender, _IFGControlEvents_RButtonDownEvent e) {
+            if ((this.RButtonDown != null)) {
+                this.RButtonDown(sender, e);
+            }
+        }
+        
+        internal void RaiseOnLButtonUp(object sender, _IFGControlEvents_LButtonUpEvent e) {
+            if ((this.LButtonUp != null)) {
+                this.LButtonUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnRButtonUp(object sender, _IFGControlEvents_RButtonUpEvent e) {
+            if ((this.RButtonUp != null)) {
+                this.RButtonUp(sender, e);
+            }
+        }
+        
+        internal void RaiseOnMouseMoveEvent(object sender, _IFGControlEvents_MouseMoveEvent e) {
+            if ((this.MouseMoveEvent != null)) {
+                this.MouseMoveEvent(sender, e);
+            }
+        }
+        
+        internal void RaiseOnImageReceivedExt(object sender, _IFGControlEvents_ImageReceivedExtEvent e) {
+            if ((this.ImageReceivedExt != null)) {
+                this.ImageReceivedExt(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCameraConnectedExt(object sender, System.EventArgs e) {
+            if ((this.CameraConnectedExt != null)) {
+                this.CameraConnectedExt(sender, e);
+            }
+        }
+        
+        internal void RaiseOnCameraDisconnectedExt(object sender, _IFGControlEvents_CameraDisconnectedExtEvent e) {
+            if ((this.CameraDisconnectedExt != null)) {
+                this.CameraDisconnectedExt(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFrameDropped(object sender, System.EventArgs e) {
+            if ((this.FrameDropped != null)) {
+                this.FrameDropped(sender, e);
+            }
+        }
+        
+        internal void RaiseOnLButtonDBClick(object sender, _IFGControlEvents_LButtonDBClickEvent e) {
+            if ((this.LButtonDBClick != null)) {
+                this.LButtonDBClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnRButtonDBClick(object sender, _IFGControlEvents_RButtonDBClickEvent e) {
+            if ((this.RButtonDBClick != null)) {
+                this.RButtonDBClick(sender, e);
+            }
+        }
+        
+        internal void RaiseOnFrameDroppedExt(object sender, System.EventArgs e) {
+            if ((this.FrameDroppedExt != null)) {
+                this.FrameDroppedExt(sender, e);
+            }
+        }
+    }
 
 
     /// <summary>

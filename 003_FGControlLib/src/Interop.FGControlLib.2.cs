@@ -10,6 +10,14 @@ namespace FGControlLib {
     [System.Runtime.InteropServices.Guid("08F30C69-A702-4501-867A-95BEB0B6772C")]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class FGControlCtrlClass : IFGControl, FGControlCtrl, _IFGControlEvents_Event {
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern int Camera { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern int Acquisition { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern int SizeX { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern int SizeY { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
         /// <summary>
         /// The extern body with InternalCall makes each call go through COM interop. The DispId
         /// must match the type library, or late-bound calls reach the wrong member.
@@ -705,5 +713,22 @@ namespace FGControlLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(207)]
         public virtual extern int GetRGBDataPointer();
+        public virtual extern event _IFGControlEvents_ImageReceivedEventHandler ImageReceived;
+        public virtual extern event _IFGControlEvents_CameraConnectedEventHandler CameraConnected;
+        public virtual extern event _IFGControlEvents_CameraDisconnectedEventHandler CameraDisconnected;
+        public virtual extern event _IFGControlEvents_JobCompletedEventHandler JobCompleted;
+        public virtual extern event _IFGControlEvents_DeviceEventCallbackEventHandler DeviceEventCallback;
+        public virtual extern event _IFGControlEvents_LButtonDownEventHandler LButtonDown;
+        public virtual extern event _IFGControlEvents_RButtonDownEventHandler RButtonDown;
+        public virtual extern event _IFGControlEvents_LButtonUpEventHandler LButtonUp;
+        public virtual extern event _IFGControlEvents_RButtonUpEventHandler RButtonUp;
+        public virtual extern event _IFGControlEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event _IFGControlEvents_ImageReceivedExtEventHandler ImageReceivedExt;
+        public virtual extern event _IFGControlEvents_CameraConnectedExtEventHandler CameraConnectedExt;
+        public virtual extern event _IFGControlEvents_CameraDisconnectedExtEventHandler CameraDisconnectedExt;
+        public virtual extern event _IFGControlEvents_FrameDroppedEventHandler FrameDropped;
+        public virtual extern event _IFGControlEvents_LButtonDBClickEventHandler LButtonDBClick;
+        public virtual extern event _IFGControlEvents_RButtonDBClickEventHandler RButtonDBClick;
+        public virtual extern event _IFGControlEvents_FrameDroppedExtEventHandler FrameDroppedExt;
     }
 }

@@ -215,4 +215,130 @@ namespace FGControlLib
     [System.Runtime.InteropServices.ComVisible(false)]
 
     public delegate void _IFGControlEvents_FrameDroppedExtEventHandler();
+
+    /// <summary>
+    /// Dispatch interface of the control, holding only the members that AxFGControlCtrl calls.
+    /// The type library is not at hand, so the IID and the DispIds of the four properties are
+    /// chosen here; the methods keep the DispIds of FGControlCtrlClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+
+    [System.Runtime.InteropServices.Guid("83DC9D96-46BB-4B1D-85D9-943D36FCA642")]
+
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+
+    public interface IFGControl
+    {
+
+        [System.Runtime.InteropServices.DispId(1)]
+
+        int Camera { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+
+        int Acquisition { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] set; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+
+        int SizeX { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+
+        int SizeY { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispId(55)]
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+
+        object GetCameraList();
+
+        [System.Runtime.InteropServices.DispId(61)]
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+
+        int GetBitPerPixel();
+
+        [System.Runtime.InteropServices.DispId(131)]
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+
+        void SaveImage([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string strFileName, [System.Runtime.InteropServices.In()] int quality);
+
+        [System.Runtime.InteropServices.DispId(134)]
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+
+        void ShowPropertyPage();
+
+        [System.Runtime.InteropServices.DispId(206)]
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+
+        int GetRawDataPointer();
+    }
+
+    /// <summary>
+    /// Coclass interface: the control's methods and its events together. It shares IFGControl's
+    /// IID, and "new FGControlCtrl()" creates FGControlCtrlClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport()]
+
+    [System.Runtime.InteropServices.Guid("83DC9D96-46BB-4B1D-85D9-943D36FCA642")]
+
+    [System.Runtime.InteropServices.CoClass(typeof(FGControlCtrlClass))]
+
+    public interface FGControlCtrl : IFGControl, _IFGControlEvents_Event
+    {
+    }
+
+    /// <summary>
+    /// .NET events of _IFGControlEvents. The runtime joins them to the control through
+    /// _IFGControlEvents_EventProvider, which subscribes one sink per handler.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(_IFGControlEvents), typeof(_IFGControlEvents_EventProvider))]
+
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+
+    [System.Runtime.InteropServices.ComVisible(false)]
+
+    public interface _IFGControlEvents_Event
+    {
+        event _IFGControlEvents_ImageReceivedEventHandler ImageReceived;
+
+        event _IFGControlEvents_CameraConnectedEventHandler CameraConnected;
+
+        event _IFGControlEvents_CameraDisconnectedEventHandler CameraDisconnected;
+
+        event _IFGControlEvents_JobCompletedEventHandler JobCompleted;
+
+        event _IFGControlEvents_DeviceEventCallbackEventHandler DeviceEventCallback;
+
+        event _IFGControlEvents_LButtonDownEventHandler LButtonDown;
+
+        event _IFGControlEvents_RButtonDownEventHandler RButtonDown;
+
+        event _IFGControlEvents_LButtonUpEventHandler LButtonUp;
+
+        event _IFGControlEvents_RButtonUpEventHandler RButtonUp;
+
+        event _IFGControlEvents_MouseMoveEventHandler MouseMove;
+
+        event _IFGControlEvents_ImageReceivedExtEventHandler ImageReceivedExt;
+
+        event _IFGControlEvents_CameraConnectedExtEventHandler CameraConnectedExt;
+
+        event _IFGControlEvents_CameraDisconnectedExtEventHandler CameraDisconnectedExt;
+
+        event _IFGControlEvents_FrameDroppedEventHandler FrameDropped;
+
+        event _IFGControlEvents_LButtonDBClickEventHandler LButtonDBClick;
+
+        event _IFGControlEvents_RButtonDBClickEventHandler RButtonDBClick;
+
+        event _IFGControlEvents_FrameDroppedExtEventHandler FrameDroppedExt;
+    }
 }
