@@ -66,8 +66,8 @@ namespace AxFGControlLib
                 size = System.Math.Max(size, (long)info.Width * info.Height * BytesPerPixel(info));
             }
 
-            // PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS, at a hint of 256 MB.
-            this.buffer = mmap(new System.IntPtr(0x10000000), new System.UIntPtr((ulong)size), 3, 0x22, -1, System.IntPtr.Zero);
+            // PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_32BIT, at a hint of 256 MB.
+            this.buffer = mmap(new System.IntPtr(0x10000000), new System.UIntPtr((ulong)size), 3, 0x62, -1, System.IntPtr.Zero);
             if (this.buffer.ToInt64() == -1 || this.buffer.ToInt64() + size > int.MaxValue)
             {
                 throw new System.OutOfMemoryException("The frame buffer could not be mapped below 2 GB.");
