@@ -122,6 +122,7 @@ namespace AxFGControlLib
                     this.timer.Stop();
                     return;
                 }
+                // Current throws while no camera is set.
                 CameraInfo info = this.Current;
                 this.clock.Restart();
                 this.timer.Start();
