@@ -40,11 +40,9 @@ namespace AxFGControlLib
         private int frameNumber;
 
         /// <summary>
-        /// The last frame's pixels and its camera; null before the first frame of the camera set.
+        /// The last frame's pixels; null before the first frame of the camera set.
         /// </summary>
         private byte[] frame;
-
-        private CameraInfo frameCamera;
 
         [System.Runtime.InteropServices.DllImport("libc", SetLastError = true)]
         private static extern System.IntPtr mmap(System.IntPtr addr, System.UIntPtr length, int prot, int flags, int fd, System.IntPtr offset);
@@ -181,7 +179,6 @@ namespace AxFGControlLib
             }
             System.Runtime.InteropServices.Marshal.Copy(data, 0, this.buffer, data.Length);
             this.frame = data;
-            this.frameCamera = info;
 
             int timestamp = (int)this.clock.ElapsedMilliseconds;
             foreach (FGControlLib._IFGControlEvents sink in new System.Collections.Generic.List<FGControlLib._IFGControlEvents>(this.sinks.Values))
@@ -218,7 +215,7 @@ namespace AxFGControlLib
                 throw new System.Runtime.InteropServices.COMException("Unknown image format: " + strFileName);
             }
 
-            CameraInfo info = this.frameCamera;
+            CameraInfo info = this.Current;
             int bytes = BytesPerPixel(info);
             using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(info.Width, info.Height, System.Drawing.Imaging.PixelFormat.Format24bppRgb))
             {
@@ -297,12 +294,12 @@ namespace AxFGControlLib
 
         public void GetConnectionInterface(out System.Guid pIID)
         {
-            pIID = typeof(FGControlLib._IFGControlEvents).GUID;
+            throw new System.NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out System.Runtime.InteropServices.ComTypes.IConnectionPointContainer ppCPC)
         {
-            ppCPC = this;
+            throw new System.NotImplementedException();
         }
 
         public void Advise(object pUnkSink, out int pdwCookie)
