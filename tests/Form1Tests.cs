@@ -199,7 +199,7 @@ namespace CSharpFGControl.Tests
                     WaitFor(form, "labelCount", "Frame 1");
                     Click(form, "buttonSave");
                     WaitFor(form, "labelCount", "Frame 3");
-                    Assert.Equal("Save", Find<Label>(form, "labelSave").Text);
+                    Assert.Equal("Save failed", Find<Label>(form, "labelSave").Text);
 
                     Directory.Delete("image_0.jpg");
                     Click(form, "buttonSave");

@@ -205,6 +205,8 @@ namespace CSharpFGControl
                     }
                     catch
                     {
+                        // The number stays free, but the user sees that nothing was written.
+                        labelSave.Text = "Save failed";
                     }
                 }
                 else if (m_nSaveFormat == 1)     //JPG
@@ -221,6 +223,7 @@ namespace CSharpFGControl
                     }
                     catch
                     {
+                        labelSave.Text = "Save failed";
                     }
                 }
                 else if (m_nSaveFormat == 2)     //BMP
@@ -237,6 +240,7 @@ namespace CSharpFGControl
                     }
                     catch
                     {
+                        labelSave.Text = "Save failed";
                     }
                 }
                 else   //TIF
@@ -253,6 +257,7 @@ namespace CSharpFGControl
                     }
                     catch
                     {
+                        labelSave.Text = "Save failed";
                     }
                 }
 

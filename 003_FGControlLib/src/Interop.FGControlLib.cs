@@ -895,11 +895,11 @@ namespace FGControlLib
         }
         
         /// <summary>
-        /// Runs the class's Finalize directly, then calls GC.SuppressFinalize so the garbage
-        /// collector does not run the finalizer a second time for this object.
+        /// Runs the teardown that the class's finalizer runs, then calls GC.SuppressFinalize so the
+        /// garbage collector does not run the finalizer a second time for this object.
         /// </summary>
         public void Dispose() {
-            Finalize();
+            Teardown();
             System.GC.SuppressFinalize(this);
         }
     }

@@ -1,15 +1,20 @@
 namespace FGControlLib
 {
     /// <summary>
-    /// The other half of _IFGControlEvents_EventProvider: the teardown that Dispose runs.
+    /// The other half of _IFGControlEvents_EventProvider: the teardown that Dispose and the
+    /// finalizer run.
     /// </summary>
     internal sealed partial class _IFGControlEvents_EventProvider
     {
+        ~_IFGControlEvents_EventProvider() {
+            Teardown();
+        }
+
         /// <summary>
         /// Unadvises every sink helper still subscribed, whichever event it serves, and lets go of
         /// the connection point. A failure is swallowed, so teardown never throws.
         /// </summary>
-        public void Finalize() {
+        private void Teardown() {
             lock(this) {
                 try {
                     if (m_ConnectionPoint != null) {
