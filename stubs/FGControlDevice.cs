@@ -198,7 +198,7 @@ namespace AxFGControlLib
             }
             string extension = System.IO.Path.GetExtension(strFileName).ToLowerInvariant();
             System.Drawing.Imaging.ImageFormat format;
-            if (extension == ".jpg" || extension == ".jpeg")
+            if (extension == ".jpg")
             {
                 format = System.Drawing.Imaging.ImageFormat.Jpeg;
             }
@@ -206,7 +206,7 @@ namespace AxFGControlLib
             {
                 format = System.Drawing.Imaging.ImageFormat.Bmp;
             }
-            else if (extension == ".tif" || extension == ".tiff")
+            else if (extension == ".tif")
             {
                 format = System.Drawing.Imaging.ImageFormat.Tiff;
             }
