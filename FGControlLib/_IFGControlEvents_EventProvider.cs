@@ -48,12 +48,12 @@ namespace FGControlLib
         /// </summary>
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // The interface ID of the events source interface, built from its 16-byte form.
-            // FindConnectionPoint takes it by ref, so it must be held in a local variable.
-            System.Guid tmp = new System.Guid(new byte[] {137, 246, 106, 168, 226, 118, 107, 65, 134, 9, 197, 128, 192, 115, 122, 127});
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
+            // The interface ID of the events source interface. FindConnectionPoint takes it by
+            // ref, so it must be held in a local variable.
+            System.Guid eventsInterfaceId = typeof(_IFGControlEvents).GUID;
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pCP);
             
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            m_ConnectionPoint = pCP;
             // The list is created fresh on each Init. Helpers from an earlier subscription cycle
             // were all unadvised and dropped before m_ConnectionPoint became null, so nothing is
             // lost here.
@@ -104,7 +104,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_ImageReceivedDelegate != null && helper.m_ImageReceivedDelegate.Equals((Delegate)value)) {
+                            if (helper.m_ImageReceivedDelegate != null && helper.m_ImageReceivedDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // Unadvise uses the cookie saved when this helper was added. It
                                 // ends only this helper's subscription, so helpers of other events
@@ -160,7 +160,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_CameraConnectedDelegate != null && helper.m_CameraConnectedDelegate.Equals((Delegate)value)) {
+                            if (helper.m_CameraConnectedDelegate != null && helper.m_CameraConnectedDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -213,7 +213,7 @@ namespace FGControlLib
                             // Only the CameraDisconnected field is compared. A delegate subscribed
                             // to CameraDisconnectedExt, even one wrapping the same method, is left
                             // subscribed by this accessor.
-                            if (helper.m_CameraDisconnectedDelegate != null && helper.m_CameraDisconnectedDelegate.Equals((Delegate)value)) {
+                            if (helper.m_CameraDisconnectedDelegate != null && helper.m_CameraDisconnectedDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -259,7 +259,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_JobCompletedDelegate != null && helper.m_JobCompletedDelegate.Equals((Delegate)value)) {
+                            if (helper.m_JobCompletedDelegate != null && helper.m_JobCompletedDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 // The helper has already been taken out of the list at this point.
                                 // Only its cookie is still needed, and only this one subscription
@@ -307,7 +307,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_DeviceEventCallbackDelegate != null && helper.m_DeviceEventCallbackDelegate.Equals((Delegate)value)) {
+                            if (helper.m_DeviceEventCallbackDelegate != null && helper.m_DeviceEventCallbackDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -360,7 +360,7 @@ namespace FGControlLib
                             // The null test comes first so that helpers created for other events,
                             // whose LButtonDown field is unset, are skipped without calling Equals
                             // on a null reference.
-                            if (helper.m_LButtonDownDelegate != null && helper.m_LButtonDownDelegate.Equals((Delegate)value)) {
+                            if (helper.m_LButtonDownDelegate != null && helper.m_LButtonDownDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -406,7 +406,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_RButtonDownDelegate != null && helper.m_RButtonDownDelegate.Equals((Delegate)value)) {
+                            if (helper.m_RButtonDownDelegate != null && helper.m_RButtonDownDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -452,7 +452,7 @@ namespace FGControlLib
                             // The break after a match means that one remove call drops at most one
                             // helper. This matters when the same LButtonUp handler was added more
                             // than once.
-                            if (helper.m_LButtonUpDelegate != null && helper.m_LButtonUpDelegate.Equals((Delegate)value)) {
+                            if (helper.m_LButtonUpDelegate != null && helper.m_LButtonUpDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -495,7 +495,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_RButtonUpDelegate != null && helper.m_RButtonUpDelegate.Equals((Delegate)value)) {
+                            if (helper.m_RButtonUpDelegate != null && helper.m_RButtonUpDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -542,7 +542,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals((Delegate)value)) {
+                            if (helper.m_MouseMoveDelegate != null && helper.m_MouseMoveDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -588,7 +588,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_ImageReceivedExtDelegate != null && helper.m_ImageReceivedExtDelegate.Equals((Delegate)value)) {
+                            if (helper.m_ImageReceivedExtDelegate != null && helper.m_ImageReceivedExtDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -634,7 +634,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_CameraConnectedExtDelegate != null && helper.m_CameraConnectedExtDelegate.Equals((Delegate)value)) {
+                            if (helper.m_CameraConnectedExtDelegate != null && helper.m_CameraConnectedExtDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -680,7 +680,7 @@ namespace FGControlLib
                             // Matching uses delegate equality rather than reference identity. A
                             // new delegate built from the same target and method therefore still
                             // removes an earlier CameraDisconnectedExt subscription.
-                            if (helper.m_CameraDisconnectedExtDelegate != null && helper.m_CameraDisconnectedExtDelegate.Equals((Delegate)value)) {
+                            if (helper.m_CameraDisconnectedExtDelegate != null && helper.m_CameraDisconnectedExtDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -726,7 +726,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_FrameDroppedDelegate != null && helper.m_FrameDroppedDelegate.Equals((Delegate)value)) {
+                            if (helper.m_FrameDroppedDelegate != null && helper.m_FrameDroppedDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -775,7 +775,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_LButtonDBClickDelegate != null && helper.m_LButtonDBClickDelegate.Equals((Delegate)value)) {
+                            if (helper.m_LButtonDBClickDelegate != null && helper.m_LButtonDBClickDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -820,7 +820,7 @@ namespace FGControlLib
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
                             // The list order is the add order. When duplicates exist, the earliest
                             // added RButtonDBClick subscription is the one removed.
-                            if (helper.m_RButtonDBClickDelegate != null && helper.m_RButtonDBClickDelegate.Equals((Delegate)value)) {
+                            if (helper.m_RButtonDBClickDelegate != null && helper.m_RButtonDBClickDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
@@ -866,7 +866,7 @@ namespace FGControlLib
                         int count = m_aEventSinkHelpers.Count;
                         for (int index = 0; index < count; index++) {
                             _IFGControlEvents_SinkHelper helper = (_IFGControlEvents_SinkHelper)(m_aEventSinkHelpers[index]);
-                            if (helper.m_FrameDroppedExtDelegate != null && helper.m_FrameDroppedExtDelegate.Equals((Delegate)value)) {
+                            if (helper.m_FrameDroppedExtDelegate != null && helper.m_FrameDroppedExtDelegate.Equals(value)) {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
 
