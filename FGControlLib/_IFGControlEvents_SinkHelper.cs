@@ -38,7 +38,7 @@ _IFGControlEvents{
     /// unhandled event never raises an error back to the control. The same rule holds for every
     /// forwarding method below.
     /// </summary>
-    public void ImageReceived(System.Int32 a ) {
+    public void ImageReceived(System.Int32 lTimestamp ) {
 
         // The field is public and can be replaced at any time, so the null test and the call read
         // it separately. If another thread clears it between the two reads, the call can throw
@@ -47,7 +47,7 @@ _IFGControlEvents{
         {
           // An exception thrown by the handler is not caught here and passes back into the COM
           // call to the control.
-          m_ImageReceivedDelegate( a );
+          m_ImageReceivedDelegate( lTimestamp );
           return ;
         }
 
@@ -63,31 +63,31 @@ _IFGControlEvents{
 
     }
     
-    public void CameraDisconnected(System.Int32 a ) {
+    public void CameraDisconnected(System.Int32 lCamIndex ) {
 
         if( m_CameraDisconnectedDelegate != null ) 
         {
-          m_CameraDisconnectedDelegate( a );
+          m_CameraDisconnectedDelegate( lCamIndex );
           return ;
         }
 
     }
     
-    public void JobCompleted(System.Int32 a ) {
+    public void JobCompleted(System.Int32 lParam ) {
 
         if( m_JobCompletedDelegate != null ) 
         {
-          m_JobCompletedDelegate( a );
+          m_JobCompletedDelegate( lParam );
           return ;
         }
 
     }
     
-    public void DeviceEventCallback(System.Int32 a ) {
+    public void DeviceEventCallback(System.Int32 lEventID ) {
 
         if( m_DeviceEventCallbackDelegate != null ) 
         {
-          m_DeviceEventCallbackDelegate( a );
+          m_DeviceEventCallbackDelegate( lEventID );
           return ;
         }
 
@@ -97,61 +97,61 @@ _IFGControlEvents{
     /// The two integers are passed to the handler unchanged and in the same order. The same holds
     /// for the other mouse events.
     /// </summary>
-    public void LButtonDown(System.Int32 a , System.Int32 b ) {
+    public void LButtonDown(System.Int32 cX , System.Int32 cY ) {
 
         if( m_LButtonDownDelegate != null ) 
         {
-          m_LButtonDownDelegate( a , b );
+          m_LButtonDownDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void RButtonDown(System.Int32 a , System.Int32 b ) {
+    public void RButtonDown(System.Int32 cX , System.Int32 cY ) {
 
         if( m_RButtonDownDelegate != null ) 
         {
-          m_RButtonDownDelegate( a , b );
+          m_RButtonDownDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void LButtonUp(System.Int32 a , System.Int32 b ) {
+    public void LButtonUp(System.Int32 cX , System.Int32 cY ) {
 
         if( m_LButtonUpDelegate != null ) 
         {
-          m_LButtonUpDelegate( a , b );
+          m_LButtonUpDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void RButtonUp(System.Int32 a , System.Int32 b ) {
+    public void RButtonUp(System.Int32 cX , System.Int32 cY ) {
 
         if( m_RButtonUpDelegate != null ) 
         {
-          m_RButtonUpDelegate( a , b );
+          m_RButtonUpDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void MouseMove(System.Int32 a , System.Int32 b ) {
+    public void MouseMove(System.Int32 cX , System.Int32 cY ) {
 
         if( m_MouseMoveDelegate != null ) 
         {
-          m_MouseMoveDelegate( a , b );
+          m_MouseMoveDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void ImageReceivedExt(System.Int32 a ) {
+    public void ImageReceivedExt(System.Int32 lTimestamp ) {
 
         if( m_ImageReceivedExtDelegate != null ) 
         {
-          m_ImageReceivedExtDelegate( a );
+          m_ImageReceivedExtDelegate( lTimestamp );
           return ;
         }
 
@@ -167,11 +167,11 @@ _IFGControlEvents{
 
     }
     
-    public void CameraDisconnectedExt(System.Int32 a ) {
+    public void CameraDisconnectedExt(System.Int32 lCamIndex ) {
 
         if( m_CameraDisconnectedExtDelegate != null ) 
         {
-          m_CameraDisconnectedExtDelegate( a );
+          m_CameraDisconnectedExtDelegate( lCamIndex );
           return ;
         }
 
@@ -191,21 +191,21 @@ _IFGControlEvents{
 
     }
     
-    public void LButtonDBClick(System.Int32 a , System.Int32 b ) {
+    public void LButtonDBClick(System.Int32 cX , System.Int32 cY ) {
 
         if( m_LButtonDBClickDelegate != null ) 
         {
-          m_LButtonDBClickDelegate( a , b );
+          m_LButtonDBClickDelegate( cX , cY );
           return ;
         }
 
     }
     
-    public void RButtonDBClick(System.Int32 a , System.Int32 b ) {
+    public void RButtonDBClick(System.Int32 cX , System.Int32 cY ) {
 
         if( m_RButtonDBClickDelegate != null ) 
         {
-          m_RButtonDBClickDelegate( a , b );
+          m_RButtonDBClickDelegate( cX , cY );
           return ;
         }
 
