@@ -72,24 +72,21 @@ namespace AxFGControlLib
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCameraList", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object returnValue = ((object)(this.ocx.GetCameraList()));
-            return returnValue;
+            return this.ocx.GetCameraList();
         }
         
         public virtual int GetBitPerPixel() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBitPerPixel", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ((int)(this.ocx.GetBitPerPixel()));
-            return returnValue;
+            return this.ocx.GetBitPerPixel();
         }
         
         public virtual int GetRawDataPointer() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRawDataPointer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int returnValue = ((int)(this.ocx.GetRawDataPointer()));
-            return returnValue;
+            return this.ocx.GetRawDataPointer();
         }
         
         public virtual void SaveImage(string strFileName, int quality) {
