@@ -8,7 +8,7 @@ using Xunit;
 namespace CSharpFGControl.Tests
 {
     /// <summary>
-    /// Jobs 8 and 9: AxFGControlCtrl's calls reach the hosted control, and the control's events
+    /// AxFGControlCtrl's calls reach the hosted control, and the control's events
     /// reach AxFGControlCtrl's events through the multicaster.
     /// </summary>
     public class AxFGControlCtrlTests

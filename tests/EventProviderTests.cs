@@ -7,7 +7,7 @@ using Xunit;
 namespace CSharpFGControl.Tests
 {
     /// <summary>
-    /// Jobs 11 and 12: the event provider subscribes one sink helper per handler on the control's
+    /// The event provider subscribes one sink helper per handler on the control's
     /// connection point, and each helper forwards its calls to its handler.
     /// </summary>
     public class EventProviderTests

@@ -10,7 +10,7 @@ using Xunit;
 namespace CSharpFGControl.Tests
 {
     /// <summary>
-    /// Jobs 1 to 7: Form1 driven through its lists and buttons, with the control's stand-in behind
+    /// Form1 driven through its lists and buttons, with the control's stand-in behind
     /// it and the working directory in a temporary folder.
     /// </summary>
     public class Form1Tests : IDisposable
